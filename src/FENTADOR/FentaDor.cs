@@ -107,7 +107,8 @@ namespace FENTADOR
         /// <returns></returns>
         public static string UnitToText(GlobalUnits _unit, GlobalLevel _level)
         {
-            return null;
+            string strLevel = _level == GlobalLevel.Milli ? "m" : _level == GlobalLevel.Micro ? "mu" : "";
+            return strLevel + (_unit == GlobalUnits.Inch ? "in" : "m");
         }
         /// <summary>
         /// Returns a TextFormat for the Y-Axis out of the decimal places Integer Vlaue
@@ -121,7 +122,7 @@ namespace FENTADOR
         /// <returns></returns>
         public static int GetYFormatString(GlobalDecPlaces _dp)
         {
-            return 0;
+            return (int)_dp;
         }
 
         /// <summary>
@@ -132,7 +133,15 @@ namespace FENTADOR
         /// <returns></returns>
         public static int CountChar(string s, char[] search)
         {
-            return 0;
+            int count = 0;
+            foreach (char c in s)
+            {
+                if (System.Array.IndexOf(search, c) >= 0)
+                {
+                    count++;
+                }
+            }
+            return count;
         }
 
         /// <summary>
@@ -142,7 +151,17 @@ namespace FENTADOR
         /// <returns></returns>
         public static int getSampleRateSkipValue(GlobalSamplingRate sr)
         {
-            return 0;
+            switch (sr)
+            {
+                case GlobalSamplingRate.Half:
+                    return 2;
+                case GlobalSamplingRate.Fifth:
+                    return 5;
+                case GlobalSamplingRate.Tenth:
+                    return 10;
+                default:
+                    return 1;
+            }
         }
         /// <summary>
         /// Gets a local samplingrate constant depending on the recieved baudrate.
@@ -151,7 +170,11 @@ namespace FENTADOR
         /// <returns></returns>
         public static GlobalSamplingRate RecommendedSamplingRate(int br)
         {
-            return default(GlobalSamplingRate);
+            if (System.Array.IndexOf(baudrates, br.ToString(System.Globalization.CultureInfo.InvariantCulture)) >= 0)
+            {
+                return GlobalSamplingRate.Full;
+            }
+            return GlobalSamplingRate.Tenth;
         }
         #endregion
     }
