@@ -12,36 +12,36 @@ namespace SYDAREL
         private GlobalAlertType _altType;
         public GlobalAlertType AlertType
         {
-            get { return default(GlobalAlertType); }
-            set { }
+            get { return _altType; }
+            set { _altType = value; }
         }
 
         private GlobalAlertSubType _AlatSubType;
         public GlobalAlertSubType AlertSubType
         {
-            get { return default(GlobalAlertSubType); }
-            set { }
+            get { return _AlatSubType; }
+            set { _AlatSubType = value; }
         }
 
         private RT2000DataObject _alertReferenceStart;
         public RT2000DataObject AlertReferenceStart
         {
-            get { return null; }
-            set { }
+            get { return _alertReferenceStart; }
+            set { _alertReferenceStart = value; }
         }
 
         private RT2000DataObject _alertReferenceEnd;
         public RT2000DataObject AlertReferenceEnd
         {
-            get { return null; }
-            set { }
+            get { return _alertReferenceEnd; }
+            set { _alertReferenceEnd = value; }
         }
 
         private int _num;
         public int Number
         {
-            get { return 0; }
-            set { }
+            get { return _num; }
+            set { _num = value; }
         }
         #endregion
 
@@ -56,7 +56,7 @@ namespace SYDAREL
         /// </summary>
         public static int CompareByNumberAsc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return obj1 == null || obj2 == null ? CompareNulls(obj1, obj2) : obj1.Number.CompareTo(obj2.Number);
         }
 
         /// <summary>
@@ -65,47 +65,63 @@ namespace SYDAREL
         /// </summary>
         public static int CompareByNumberDesc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return CompareByNumberAsc(obj2, obj1);
         }
 
         public static int CompareByValueAsc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return obj1 == null || obj2 == null ? CompareNulls(obj1, obj2) : obj1.AlertReferenceStart.Value.CompareTo(obj2.AlertReferenceStart.Value);
         }
 
         public static int CompareByValueDesc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return CompareByValueAsc(obj2, obj1);
         }
 
         public static int CompareByTimeAsc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return obj1 == null || obj2 == null ? CompareNulls(obj1, obj2) : obj1.AlertReferenceStart.Timestamp.CompareTo(obj2.AlertReferenceStart.Timestamp);
         }
 
         public static int CompareByTimeDesc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return CompareByTimeAsc(obj2, obj1);
         }
 
         public static int CompareByDurationAsc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return obj1 == null || obj2 == null ? CompareNulls(obj1, obj2) : obj1.Duration().CompareTo(obj2.Duration());
         }
 
         public static int CompareByDurationDesc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return CompareByDurationAsc(obj2, obj1);
         }
 
         public static int CompareByAlertTypeAsc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return obj1 == null || obj2 == null ? CompareNulls(obj1, obj2) : obj1.AlertType.CompareTo(obj2.AlertType);
         }
 
         public static int CompareByAlertTypeDesc(RT2000AlertObject obj1, RT2000AlertObject obj2)
         {
-            return 0;
+            return CompareByAlertTypeAsc(obj2, obj1);
+        }
+
+        /// <summary>
+        /// Orders two alerts of which at least one is null: null ranks first, two nulls are equal.
+        /// </summary>
+        private static int CompareNulls(RT2000AlertObject obj1, RT2000AlertObject obj2)
+        {
+            return (obj1 == null ? 0 : 1) - (obj2 == null ? 0 : 1);
+        }
+
+        /// <summary>
+        /// Time from the start to the end of the alert.
+        /// </summary>
+        private System.TimeSpan Duration()
+        {
+            return _alertReferenceEnd.Timestamp - _alertReferenceStart.Timestamp;
         }
     }
 }

@@ -12,22 +12,22 @@ namespace SYDAREL
         private DateTime _dt;
         public DateTime Timestamp
         {
-            get { return default(DateTime); }
-            set { }
+            get { return _dt; }
+            set { _dt = value; }
         }
 
         private double _value;
         public double Value
         {
-            get { return 0; }
-            set {}
+            get { return _value; }
+            set { _value = value; }
         }
 
         private string _strUnit;
         public string Unit
         {
-            get { return null; }
-            set { }
+            get { return _strUnit; }
+            set { _strUnit = value; }
         }
         #endregion
         #region CTor
@@ -42,6 +42,9 @@ namespace SYDAREL
         /// </summary>
         public RT2000DataObject(DateTime dt, double Value, string Unit)
         {
+            _dt = dt;
+            this.Value = Value;
+            this.Unit = Unit;
         }
         #endregion CTor
 
@@ -54,7 +57,8 @@ namespace SYDAREL
         /// <returns></returns>
         public static string GetDurationString(DateTime dtDynamic, DateTime dtStart)
         {
-            return null;
+            TimeSpan ts = dtDynamic - dtStart;
+            return ((int)ts.TotalMinutes).ToString("00") + ":" + ts.Seconds.ToString("00");
         }
 
         /// <summary>
@@ -66,7 +70,12 @@ namespace SYDAREL
         /// <returns></returns>
         public static int GetDuration(DateTime dtDynamic, DateTime dtStart)
         {
-            return 0;
+            TimeSpan ts = dtDynamic - dtStart;
+            if (ts.TotalMinutes >= 30)
+            {
+                return 3000;
+            }
+            return (int)ts.TotalMinutes * 100 + ts.Seconds;
         }
 
         #region Custom Comparer Functions
@@ -79,7 +88,7 @@ namespace SYDAREL
         /// <returns></returns>
         public static int CompareByValueAsc(RT2000DataObject obj1, RT2000DataObject obj2)
         {
-            return 0;
+            return obj1.Value.CompareTo(obj2.Value);
         }
 
         /// <summary>
@@ -90,7 +99,7 @@ namespace SYDAREL
         /// <returns></returns>
         public static int CompareByValueDesc(RT2000DataObject obj1, RT2000DataObject obj2)
         {
-            return 0;
+            return CompareByValueAsc(obj2, obj1);
         }
 
         /// <summary>
@@ -101,7 +110,7 @@ namespace SYDAREL
         /// <returns></returns>
         public static int CompareByDateAsc(RT2000DataObject obj1, RT2000DataObject obj2)
         {
-            return 0;
+            return obj1.Timestamp.Date.CompareTo(obj2.Timestamp.Date);
         }
         
         /// <summary>
@@ -112,7 +121,7 @@ namespace SYDAREL
         /// <returns></returns>
         public static int CompareByDateDesc(RT2000DataObject obj1, RT2000DataObject obj2)
         {
-            return 0;
+            return CompareByDateAsc(obj2, obj1);
         }
 
         /// <summary>
@@ -123,7 +132,7 @@ namespace SYDAREL
         /// <returns></returns>
         public static int CompareByTimeAsc(RT2000DataObject obj1, RT2000DataObject obj2)
         {
-            return 0;
+            return obj1.Timestamp.TimeOfDay.CompareTo(obj2.Timestamp.TimeOfDay);
         }
 
         /// <summary>
@@ -134,7 +143,7 @@ namespace SYDAREL
         /// <returns></returns>
         public static int CompareByTimeDesc(RT2000DataObject obj1, RT2000DataObject obj2)
         {
-            return 0;
+            return CompareByTimeAsc(obj2, obj1);
         }
 
         /// <summary>
@@ -145,7 +154,7 @@ namespace SYDAREL
         /// <returns></returns>
         public static int CompareByUnitAsc(RT2000DataObject obj1, RT2000DataObject obj2)
         {
-            return 0;
+            return string.Compare(obj1.Unit, obj2.Unit, StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -156,7 +165,7 @@ namespace SYDAREL
         /// <returns></returns>
         public static int CompareByUnitDesc(RT2000DataObject obj1, RT2000DataObject obj2)
         {
-            return 0;
+            return CompareByUnitAsc(obj2, obj1);
         }
         #endregion
     }
