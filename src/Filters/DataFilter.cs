@@ -32,6 +32,23 @@ namespace Filters
 
         public void Apply(System.Collections.Generic.List<SYDAREL.RT2000DataObject> ProfileData)
         {
+            if (ProfileData.Count == 0)
+            {
+                return;
+            }
+            System.DateTime dtFirst = ProfileData[0].Timestamp;
+            int number = 0;
+            ProfileData.RemoveAll(obj =>
+            {
+                number++;
+                return (IsStartTimeEnabled && obj.Timestamp < StartTime)
+                    || (IsEndTimeEnabled && obj.Timestamp > EndTime)
+                    || (IsMinNumberEnabled && number < MinNumber)
+                    || (IsMaxNumberEnabled && number > MaxNumber)
+                    || (IsMinValueEnabled && obj.Value < MinValue)
+                    || (IsMaxValueEnabled && obj.Value > MaxValue)
+                    || (IsDurationEnabled && (obj.Timestamp - dtFirst).TotalSeconds > Duration);
+            });
         }
     }
 }

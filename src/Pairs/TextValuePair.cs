@@ -25,6 +25,8 @@ namespace Pairs
         /// <param name="Value">The underlyning value</param>
         public TextValuePair(TText Text, TValue Value)
         {
+            this.Text = Text;
+            this.Value = Value;
         }
 
         /// <summary>
@@ -33,7 +35,10 @@ namespace Pairs
         /// <returns></returns>
         public override bool Equals(System.Object value)
         {
-            return true;
+            TextValuePair<TText, TValue> other = value as TextValuePair<TText, TValue>;
+            return other != null
+                && System.Collections.Generic.EqualityComparer<TText>.Default.Equals(Text, other.Text)
+                && System.Collections.Generic.EqualityComparer<TValue>.Default.Equals(Value, other.Value);
         }
 
         /// <summary>
@@ -42,7 +47,8 @@ namespace Pairs
         /// </summary>
         public override int GetHashCode()
         {
-            return 0;
+            return System.Collections.Generic.EqualityComparer<TText>.Default.GetHashCode(Text) * 31
+                + System.Collections.Generic.EqualityComparer<TValue>.Default.GetHashCode(Value);
         }
 
         /// <summary>
@@ -53,7 +59,7 @@ namespace Pairs
         {
             // Windows Forms list controls with no DisplayMember show each item using the string
             // this method returns.
-            return null;
+            return Text?.ToString();
         }
     }
 }
