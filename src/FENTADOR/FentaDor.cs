@@ -61,13 +61,9 @@ namespace FENTADOR
         public const int ToolTipInitialDelay = 1000;
         public const int ToolTipReshowDelay = 500;
 
-        /// <summary>
-        /// These arrays repeat the token constants below as literals: 89 is cTokenConfirm, 68
-        /// cTokenDown and 69 cTokenReturn. Change both places together.
-        /// </summary>
-        public static byte[] _tokens_Pre_1 = new byte[2] { 89, 89 };
-        public static byte[] _tokens_Pre_2 = new byte[5] { 89, 68, 68, 68, 89 };
-        public static byte[] _tokens_Post = new byte[2] { 89/*Ok*/, 69 };
+        public static byte[] _tokens_Pre_1 = new byte[2] { cTokenConfirm, cTokenConfirm };
+        public static byte[] _tokens_Pre_2 = new byte[5] { cTokenConfirm, cTokenDown, cTokenDown, cTokenDown, cTokenConfirm };
+        public static byte[] _tokens_Post = new byte[2] { cTokenConfirm, cTokenReturn };
 
         /// <summary>
         /// Some constants used to control the device via usb
