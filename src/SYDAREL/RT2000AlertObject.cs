@@ -9,18 +9,18 @@ namespace SYDAREL
     {
         #region Class Properties
 
-        private GlobalAlertType _altType;
+        private GlobalAlertType _alertType;
         public GlobalAlertType AlertType
         {
-            get { return _altType; }
-            set { _altType = value; }
+            get { return _alertType; }
+            set { _alertType = value; }
         }
 
-        private GlobalAlertSubType _AlatSubType;
+        private GlobalAlertSubType _alertSubType;
         public GlobalAlertSubType AlertSubType
         {
-            get { return _AlatSubType; }
-            set { _AlatSubType = value; }
+            get { return _alertSubType; }
+            set { _alertSubType = value; }
         }
 
         private RT2000DataObject _alertReferenceStart;
