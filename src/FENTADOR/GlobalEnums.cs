@@ -3,7 +3,7 @@
 namespace FENTADOR
 {
     /// <summary>
-    /// The unit a roughness tester reports in (µm or µin).
+    /// The base unit of a reading; GlobalLevel gives its prefix.
     /// </summary>
     public enum GlobalUnits
     {
